@@ -2246,4 +2246,519 @@ namespace GeneXus.Programs {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV42GridStateDynamicFilter ;
    }
 
+   public class jsonstockvehiclewwexportcsv__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      /// <summary>
+      /// One ParDef per value of pr_default.execute(0, ...) in S161, in that order: 1-48, 49-96 and
+      /// 97-144 are the three dynamic filter slots, 145-176 the column filters. The placeholder of
+      /// value k in the statement is its name. A variable that execute() passes once per operator
+      /// keeps its name in every copy; the statement uses at most one of those copies.
+      /// </summary>
+      private static readonly ParDef[] prmP00A82 = new ParDef[] {
+         new ParDef("lV172Jsonstockvehiclewwds_3_tbcountry1",GXType.Char,3,0) ,
+         new ParDef("lV172Jsonstockvehiclewwds_3_tbcountry1",GXType.Char,3,0) ,
+         new ParDef("lV173Jsonstockvehiclewwds_4_ccsgrupoid1",GXType.Char,20,0) ,
+         new ParDef("lV173Jsonstockvehiclewwds_4_ccsgrupoid1",GXType.Char,20,0) ,
+         new ParDef("AV174Jsonstockvehiclewwds_5_svvehisucursalid1",GXType.Int64,10,0) ,
+         new ParDef("AV174Jsonstockvehiclewwds_5_svvehisucursalid1",GXType.Int64,10,0) ,
+         new ParDef("AV174Jsonstockvehiclewwds_5_svvehisucursalid1",GXType.Int64,10,0) ,
+         new ParDef("lV175Jsonstockvehiclewwds_6_svvehisucursal1",GXType.VarChar,100,0) ,
+         new ParDef("lV175Jsonstockvehiclewwds_6_svvehisucursal1",GXType.VarChar,100,0) ,
+         new ParDef("lV176Jsonstockvehiclewwds_7_svrecordid1",GXType.Char,30,0) ,
+         new ParDef("lV176Jsonstockvehiclewwds_7_svrecordid1",GXType.Char,30,0) ,
+         new ParDef("AV177Jsonstockvehiclewwds_8_svvehiempresaid1",GXType.Int64,10,0) ,
+         new ParDef("AV177Jsonstockvehiclewwds_8_svvehiempresaid1",GXType.Int64,10,0) ,
+         new ParDef("AV177Jsonstockvehiclewwds_8_svvehiempresaid1",GXType.Int64,10,0) ,
+         new ParDef("AV178Jsonstockvehiclewwds_9_svvehicondicionid1",GXType.Int64,10,0) ,
+         new ParDef("AV178Jsonstockvehiclewwds_9_svvehicondicionid1",GXType.Int64,10,0) ,
+         new ParDef("AV178Jsonstockvehiclewwds_9_svvehicondicionid1",GXType.Int64,10,0) ,
+         new ParDef("lV179Jsonstockvehiclewwds_10_svvehinumero_vin1",GXType.VarChar,40,0) ,
+         new ParDef("lV179Jsonstockvehiclewwds_10_svvehinumero_vin1",GXType.VarChar,40,0) ,
+         new ParDef("lV180Jsonstockvehiclewwds_11_svvehicodigo_interno1",GXType.VarChar,40,0) ,
+         new ParDef("lV180Jsonstockvehiclewwds_11_svvehicodigo_interno1",GXType.VarChar,40,0) ,
+         new ParDef("AV181Jsonstockvehiclewwds_12_svvehhomologado1",GXType.Int16,1,0) ,
+         new ParDef("AV181Jsonstockvehiclewwds_12_svvehhomologado1",GXType.Int16,1,0) ,
+         new ParDef("AV181Jsonstockvehiclewwds_12_svvehhomologado1",GXType.Int16,1,0) ,
+         new ParDef("lV182Jsonstockvehiclewwds_13_svvehidocumento_compra1",GXType.VarChar,40,0) ,
+         new ParDef("lV182Jsonstockvehiclewwds_13_svvehidocumento_compra1",GXType.VarChar,40,0) ,
+         new ParDef("AV183Jsonstockvehiclewwds_14_svvehifecha_documento1",GXType.Date,8,0) ,
+         new ParDef("AV183Jsonstockvehiclewwds_14_svvehifecha_documento1",GXType.Date,8,0) ,
+         new ParDef("AV183Jsonstockvehiclewwds_14_svvehifecha_documento1",GXType.Date,8,0) ,
+         new ParDef("AV183Jsonstockvehiclewwds_14_svvehifecha_documento1",GXType.Date,8,0) ,
+         new ParDef("AV184Jsonstockvehiclewwds_15_svvehifecha_documento_to1",GXType.Date,8,0) ,
+         new ParDef("AV185Jsonstockvehiclewwds_16_svvehifecha_ingreso1",GXType.Date,8,0) ,
+         new ParDef("AV185Jsonstockvehiclewwds_16_svvehifecha_ingreso1",GXType.Date,8,0) ,
+         new ParDef("AV185Jsonstockvehiclewwds_16_svvehifecha_ingreso1",GXType.Date,8,0) ,
+         new ParDef("AV185Jsonstockvehiclewwds_16_svvehifecha_ingreso1",GXType.Date,8,0) ,
+         new ParDef("AV186Jsonstockvehiclewwds_17_svvehifecha_ingreso_to1",GXType.Date,8,0) ,
+         new ParDef("AV187Jsonstockvehiclewwds_18_svvehifechaproceso1",GXType.Date,8,0) ,
+         new ParDef("AV187Jsonstockvehiclewwds_18_svvehifechaproceso1",GXType.Date,8,0) ,
+         new ParDef("AV187Jsonstockvehiclewwds_18_svvehifechaproceso1",GXType.Date,8,0) ,
+         new ParDef("AV187Jsonstockvehiclewwds_18_svvehifechaproceso1",GXType.Date,8,0) ,
+         new ParDef("AV188Jsonstockvehiclewwds_19_svvehifechaproceso_to1",GXType.Date,8,0) ,
+         new ParDef("AV189Jsonstockvehiclewwds_20_svvehcargafecha1",GXType.Date,8,0) ,
+         new ParDef("AV189Jsonstockvehiclewwds_20_svvehcargafecha1",GXType.Date,8,0) ,
+         new ParDef("AV189Jsonstockvehiclewwds_20_svvehcargafecha1",GXType.Date,8,0) ,
+         new ParDef("AV189Jsonstockvehiclewwds_20_svvehcargafecha1",GXType.Date,8,0) ,
+         new ParDef("AV190Jsonstockvehiclewwds_21_svvehcargafecha_to1",GXType.Date,8,0) ,
+         new ParDef("lV191Jsonstockvehiclewwds_22_svvehcargahora1",GXType.Char,8,0) ,
+         new ParDef("lV191Jsonstockvehiclewwds_22_svvehcargahora1",GXType.Char,8,0) ,
+         new ParDef("lV195Jsonstockvehiclewwds_26_tbcountry2",GXType.Char,3,0) ,
+         new ParDef("lV195Jsonstockvehiclewwds_26_tbcountry2",GXType.Char,3,0) ,
+         new ParDef("lV196Jsonstockvehiclewwds_27_ccsgrupoid2",GXType.Char,20,0) ,
+         new ParDef("lV196Jsonstockvehiclewwds_27_ccsgrupoid2",GXType.Char,20,0) ,
+         new ParDef("AV197Jsonstockvehiclewwds_28_svvehisucursalid2",GXType.Int64,10,0) ,
+         new ParDef("AV197Jsonstockvehiclewwds_28_svvehisucursalid2",GXType.Int64,10,0) ,
+         new ParDef("AV197Jsonstockvehiclewwds_28_svvehisucursalid2",GXType.Int64,10,0) ,
+         new ParDef("lV198Jsonstockvehiclewwds_29_svvehisucursal2",GXType.VarChar,100,0) ,
+         new ParDef("lV198Jsonstockvehiclewwds_29_svvehisucursal2",GXType.VarChar,100,0) ,
+         new ParDef("lV199Jsonstockvehiclewwds_30_svrecordid2",GXType.Char,30,0) ,
+         new ParDef("lV199Jsonstockvehiclewwds_30_svrecordid2",GXType.Char,30,0) ,
+         new ParDef("AV200Jsonstockvehiclewwds_31_svvehiempresaid2",GXType.Int64,10,0) ,
+         new ParDef("AV200Jsonstockvehiclewwds_31_svvehiempresaid2",GXType.Int64,10,0) ,
+         new ParDef("AV200Jsonstockvehiclewwds_31_svvehiempresaid2",GXType.Int64,10,0) ,
+         new ParDef("AV201Jsonstockvehiclewwds_32_svvehicondicionid2",GXType.Int64,10,0) ,
+         new ParDef("AV201Jsonstockvehiclewwds_32_svvehicondicionid2",GXType.Int64,10,0) ,
+         new ParDef("AV201Jsonstockvehiclewwds_32_svvehicondicionid2",GXType.Int64,10,0) ,
+         new ParDef("lV202Jsonstockvehiclewwds_33_svvehinumero_vin2",GXType.VarChar,40,0) ,
+         new ParDef("lV202Jsonstockvehiclewwds_33_svvehinumero_vin2",GXType.VarChar,40,0) ,
+         new ParDef("lV203Jsonstockvehiclewwds_34_svvehicodigo_interno2",GXType.VarChar,40,0) ,
+         new ParDef("lV203Jsonstockvehiclewwds_34_svvehicodigo_interno2",GXType.VarChar,40,0) ,
+         new ParDef("AV204Jsonstockvehiclewwds_35_svvehhomologado2",GXType.Int16,1,0) ,
+         new ParDef("AV204Jsonstockvehiclewwds_35_svvehhomologado2",GXType.Int16,1,0) ,
+         new ParDef("AV204Jsonstockvehiclewwds_35_svvehhomologado2",GXType.Int16,1,0) ,
+         new ParDef("lV205Jsonstockvehiclewwds_36_svvehidocumento_compra2",GXType.VarChar,40,0) ,
+         new ParDef("lV205Jsonstockvehiclewwds_36_svvehidocumento_compra2",GXType.VarChar,40,0) ,
+         new ParDef("AV206Jsonstockvehiclewwds_37_svvehifecha_documento2",GXType.Date,8,0) ,
+         new ParDef("AV206Jsonstockvehiclewwds_37_svvehifecha_documento2",GXType.Date,8,0) ,
+         new ParDef("AV206Jsonstockvehiclewwds_37_svvehifecha_documento2",GXType.Date,8,0) ,
+         new ParDef("AV206Jsonstockvehiclewwds_37_svvehifecha_documento2",GXType.Date,8,0) ,
+         new ParDef("AV207Jsonstockvehiclewwds_38_svvehifecha_documento_to2",GXType.Date,8,0) ,
+         new ParDef("AV208Jsonstockvehiclewwds_39_svvehifecha_ingreso2",GXType.Date,8,0) ,
+         new ParDef("AV208Jsonstockvehiclewwds_39_svvehifecha_ingreso2",GXType.Date,8,0) ,
+         new ParDef("AV208Jsonstockvehiclewwds_39_svvehifecha_ingreso2",GXType.Date,8,0) ,
+         new ParDef("AV208Jsonstockvehiclewwds_39_svvehifecha_ingreso2",GXType.Date,8,0) ,
+         new ParDef("AV209Jsonstockvehiclewwds_40_svvehifecha_ingreso_to2",GXType.Date,8,0) ,
+         new ParDef("AV210Jsonstockvehiclewwds_41_svvehifechaproceso2",GXType.Date,8,0) ,
+         new ParDef("AV210Jsonstockvehiclewwds_41_svvehifechaproceso2",GXType.Date,8,0) ,
+         new ParDef("AV210Jsonstockvehiclewwds_41_svvehifechaproceso2",GXType.Date,8,0) ,
+         new ParDef("AV210Jsonstockvehiclewwds_41_svvehifechaproceso2",GXType.Date,8,0) ,
+         new ParDef("AV211Jsonstockvehiclewwds_42_svvehifechaproceso_to2",GXType.Date,8,0) ,
+         new ParDef("AV212Jsonstockvehiclewwds_43_svvehcargafecha2",GXType.Date,8,0) ,
+         new ParDef("AV212Jsonstockvehiclewwds_43_svvehcargafecha2",GXType.Date,8,0) ,
+         new ParDef("AV212Jsonstockvehiclewwds_43_svvehcargafecha2",GXType.Date,8,0) ,
+         new ParDef("AV212Jsonstockvehiclewwds_43_svvehcargafecha2",GXType.Date,8,0) ,
+         new ParDef("AV213Jsonstockvehiclewwds_44_svvehcargafecha_to2",GXType.Date,8,0) ,
+         new ParDef("lV214Jsonstockvehiclewwds_45_svvehcargahora2",GXType.Char,8,0) ,
+         new ParDef("lV214Jsonstockvehiclewwds_45_svvehcargahora2",GXType.Char,8,0) ,
+         new ParDef("lV218Jsonstockvehiclewwds_49_tbcountry3",GXType.Char,3,0) ,
+         new ParDef("lV218Jsonstockvehiclewwds_49_tbcountry3",GXType.Char,3,0) ,
+         new ParDef("lV219Jsonstockvehiclewwds_50_ccsgrupoid3",GXType.Char,20,0) ,
+         new ParDef("lV219Jsonstockvehiclewwds_50_ccsgrupoid3",GXType.Char,20,0) ,
+         new ParDef("AV220Jsonstockvehiclewwds_51_svvehisucursalid3",GXType.Int64,10,0) ,
+         new ParDef("AV220Jsonstockvehiclewwds_51_svvehisucursalid3",GXType.Int64,10,0) ,
+         new ParDef("AV220Jsonstockvehiclewwds_51_svvehisucursalid3",GXType.Int64,10,0) ,
+         new ParDef("lV221Jsonstockvehiclewwds_52_svvehisucursal3",GXType.VarChar,100,0) ,
+         new ParDef("lV221Jsonstockvehiclewwds_52_svvehisucursal3",GXType.VarChar,100,0) ,
+         new ParDef("lV222Jsonstockvehiclewwds_53_svrecordid3",GXType.Char,30,0) ,
+         new ParDef("lV222Jsonstockvehiclewwds_53_svrecordid3",GXType.Char,30,0) ,
+         new ParDef("AV223Jsonstockvehiclewwds_54_svvehiempresaid3",GXType.Int64,10,0) ,
+         new ParDef("AV223Jsonstockvehiclewwds_54_svvehiempresaid3",GXType.Int64,10,0) ,
+         new ParDef("AV223Jsonstockvehiclewwds_54_svvehiempresaid3",GXType.Int64,10,0) ,
+         new ParDef("AV224Jsonstockvehiclewwds_55_svvehicondicionid3",GXType.Int64,10,0) ,
+         new ParDef("AV224Jsonstockvehiclewwds_55_svvehicondicionid3",GXType.Int64,10,0) ,
+         new ParDef("AV224Jsonstockvehiclewwds_55_svvehicondicionid3",GXType.Int64,10,0) ,
+         new ParDef("lV225Jsonstockvehiclewwds_56_svvehinumero_vin3",GXType.VarChar,40,0) ,
+         new ParDef("lV225Jsonstockvehiclewwds_56_svvehinumero_vin3",GXType.VarChar,40,0) ,
+         new ParDef("lV226Jsonstockvehiclewwds_57_svvehicodigo_interno3",GXType.VarChar,40,0) ,
+         new ParDef("lV226Jsonstockvehiclewwds_57_svvehicodigo_interno3",GXType.VarChar,40,0) ,
+         new ParDef("AV227Jsonstockvehiclewwds_58_svvehhomologado3",GXType.Int16,1,0) ,
+         new ParDef("AV227Jsonstockvehiclewwds_58_svvehhomologado3",GXType.Int16,1,0) ,
+         new ParDef("AV227Jsonstockvehiclewwds_58_svvehhomologado3",GXType.Int16,1,0) ,
+         new ParDef("lV228Jsonstockvehiclewwds_59_svvehidocumento_compra3",GXType.VarChar,40,0) ,
+         new ParDef("lV228Jsonstockvehiclewwds_59_svvehidocumento_compra3",GXType.VarChar,40,0) ,
+         new ParDef("AV229Jsonstockvehiclewwds_60_svvehifecha_documento3",GXType.Date,8,0) ,
+         new ParDef("AV229Jsonstockvehiclewwds_60_svvehifecha_documento3",GXType.Date,8,0) ,
+         new ParDef("AV229Jsonstockvehiclewwds_60_svvehifecha_documento3",GXType.Date,8,0) ,
+         new ParDef("AV229Jsonstockvehiclewwds_60_svvehifecha_documento3",GXType.Date,8,0) ,
+         new ParDef("AV230Jsonstockvehiclewwds_61_svvehifecha_documento_to3",GXType.Date,8,0) ,
+         new ParDef("AV231Jsonstockvehiclewwds_62_svvehifecha_ingreso3",GXType.Date,8,0) ,
+         new ParDef("AV231Jsonstockvehiclewwds_62_svvehifecha_ingreso3",GXType.Date,8,0) ,
+         new ParDef("AV231Jsonstockvehiclewwds_62_svvehifecha_ingreso3",GXType.Date,8,0) ,
+         new ParDef("AV231Jsonstockvehiclewwds_62_svvehifecha_ingreso3",GXType.Date,8,0) ,
+         new ParDef("AV232Jsonstockvehiclewwds_63_svvehifecha_ingreso_to3",GXType.Date,8,0) ,
+         new ParDef("AV233Jsonstockvehiclewwds_64_svvehifechaproceso3",GXType.Date,8,0) ,
+         new ParDef("AV233Jsonstockvehiclewwds_64_svvehifechaproceso3",GXType.Date,8,0) ,
+         new ParDef("AV233Jsonstockvehiclewwds_64_svvehifechaproceso3",GXType.Date,8,0) ,
+         new ParDef("AV233Jsonstockvehiclewwds_64_svvehifechaproceso3",GXType.Date,8,0) ,
+         new ParDef("AV234Jsonstockvehiclewwds_65_svvehifechaproceso_to3",GXType.Date,8,0) ,
+         new ParDef("AV235Jsonstockvehiclewwds_66_svvehcargafecha3",GXType.Date,8,0) ,
+         new ParDef("AV235Jsonstockvehiclewwds_66_svvehcargafecha3",GXType.Date,8,0) ,
+         new ParDef("AV235Jsonstockvehiclewwds_66_svvehcargafecha3",GXType.Date,8,0) ,
+         new ParDef("AV235Jsonstockvehiclewwds_66_svvehcargafecha3",GXType.Date,8,0) ,
+         new ParDef("AV236Jsonstockvehiclewwds_67_svvehcargafecha_to3",GXType.Date,8,0) ,
+         new ParDef("lV237Jsonstockvehiclewwds_68_svvehcargahora3",GXType.Char,8,0) ,
+         new ParDef("lV237Jsonstockvehiclewwds_68_svvehcargahora3",GXType.Char,8,0) ,
+         new ParDef("lV238Jsonstockvehiclewwds_69_tftbcountry",GXType.Char,3,0) ,
+         new ParDef("AV239Jsonstockvehiclewwds_70_tftbcountry_sel",GXType.Char,3,0) ,
+         new ParDef("lV240Jsonstockvehiclewwds_71_tfccsgrupoid",GXType.Char,20,0) ,
+         new ParDef("AV241Jsonstockvehiclewwds_72_tfccsgrupoid_sel",GXType.Char,20,0) ,
+         new ParDef("AV242Jsonstockvehiclewwds_73_tfsvvehisucursalid",GXType.Int64,10,0) ,
+         new ParDef("AV243Jsonstockvehiclewwds_74_tfsvvehisucursalid_to",GXType.Int64,10,0) ,
+         new ParDef("lV244Jsonstockvehiclewwds_75_tfsvvehisucursal",GXType.VarChar,100,0) ,
+         new ParDef("AV245Jsonstockvehiclewwds_76_tfsvvehisucursal_sel",GXType.VarChar,100,0) ,
+         new ParDef("lV246Jsonstockvehiclewwds_77_tfsvrecordid",GXType.Char,30,0) ,
+         new ParDef("AV247Jsonstockvehiclewwds_78_tfsvrecordid_sel",GXType.Char,30,0) ,
+         new ParDef("AV248Jsonstockvehiclewwds_79_tfsvvehiempresaid",GXType.Int64,10,0) ,
+         new ParDef("AV249Jsonstockvehiclewwds_80_tfsvvehiempresaid_to",GXType.Int64,10,0) ,
+         new ParDef("AV250Jsonstockvehiclewwds_81_tfsvvehicondicionid",GXType.Int64,10,0) ,
+         new ParDef("AV251Jsonstockvehiclewwds_82_tfsvvehicondicionid_to",GXType.Int64,10,0) ,
+         new ParDef("lV252Jsonstockvehiclewwds_83_tfsvvehinumero_vin",GXType.VarChar,40,0) ,
+         new ParDef("AV253Jsonstockvehiclewwds_84_tfsvvehinumero_vin_sel",GXType.VarChar,40,0) ,
+         new ParDef("lV254Jsonstockvehiclewwds_85_tfsvvehicodigo_interno",GXType.VarChar,40,0) ,
+         new ParDef("AV255Jsonstockvehiclewwds_86_tfsvvehicodigo_interno_sel",GXType.VarChar,40,0) ,
+         new ParDef("AV256Jsonstockvehiclewwds_87_tfsvvehhomologado",GXType.Int16,1,0) ,
+         new ParDef("AV257Jsonstockvehiclewwds_88_tfsvvehhomologado_to",GXType.Int16,1,0) ,
+         new ParDef("lV258Jsonstockvehiclewwds_89_tfsvvehidocumento_compra",GXType.VarChar,40,0) ,
+         new ParDef("AV259Jsonstockvehiclewwds_90_tfsvvehidocumento_compra_sel",GXType.VarChar,40,0) ,
+         new ParDef("AV260Jsonstockvehiclewwds_91_tfsvvehifecha_documento",GXType.Date,8,0) ,
+         new ParDef("AV261Jsonstockvehiclewwds_92_tfsvvehifecha_documento_to",GXType.Date,8,0) ,
+         new ParDef("AV262Jsonstockvehiclewwds_93_tfsvvehifecha_ingreso",GXType.Date,8,0) ,
+         new ParDef("AV263Jsonstockvehiclewwds_94_tfsvvehifecha_ingreso_to",GXType.Date,8,0) ,
+         new ParDef("AV264Jsonstockvehiclewwds_95_tfsvvehifechaproceso",GXType.Date,8,0) ,
+         new ParDef("AV265Jsonstockvehiclewwds_96_tfsvvehifechaproceso_to",GXType.Date,8,0) ,
+         new ParDef("AV266Jsonstockvehiclewwds_97_tfsvvehcargafecha",GXType.Date,8,0) ,
+         new ParDef("AV267Jsonstockvehiclewwds_98_tfsvvehcargafecha_to",GXType.Date,8,0) ,
+         new ParDef("lV268Jsonstockvehiclewwds_99_tfsvvehcargahora",GXType.Char,8,0) ,
+         new ParDef("AV269Jsonstockvehiclewwds_100_tfsvvehcargahora_sel",GXType.Char,8,0)
+      };
+
+      /// <summary>
+      /// Sort columns for OrderedBy 1 to 16, in the order of the 16 default columns of S151.
+      /// </summary>
+      private static readonly String[] OrderColumns = new String[] {
+         "tbCountry", "CCSGrupoID", "SVvehiSucursalId", "SVvehiSucursal", "SVRecordId", "SVvehiEmpresaId", "SVvehiCondicionId", "SVvehiNumero_VIN",
+         "SVvehiCodigo_Interno", "SvvehHomologado", "SVvehiDocumento_Compra", "SVvehiFecha_Documento", "SVvehiFecha_Ingreso", "SVvehiFechaProceso", "SVVehCargaFecha", "SVvehCargaHora"
+      };
+
+      private String sWhereString ;
+      private short[] GXv_int1 ;
+
+      /// <summary>
+      /// Builds the SELECT of P00A82 from the constraints of S161. The column list follows the
+      /// order in which initialize() binds the P00A82 buffers. Each execute() value gets one
+      /// condition; a value whose condition does not apply is marked omitted in GXv_int1.
+      /// </summary>
+      protected Object[] conditional_P00A82( IGxContext context ,
+                                             String AV170Jsonstockvehiclewwds_1_dynamicfiltersselector1 ,
+                                             short AV171Jsonstockvehiclewwds_2_dynamicfiltersoperator1 ,
+                                             bool AV192Jsonstockvehiclewwds_23_dynamicfiltersenabled2 ,
+                                             String AV193Jsonstockvehiclewwds_24_dynamicfiltersselector2 ,
+                                             short AV194Jsonstockvehiclewwds_25_dynamicfiltersoperator2 ,
+                                             bool AV215Jsonstockvehiclewwds_46_dynamicfiltersenabled3 ,
+                                             String AV216Jsonstockvehiclewwds_47_dynamicfiltersselector3 ,
+                                             short AV217Jsonstockvehiclewwds_48_dynamicfiltersoperator3 ,
+                                             String AV239Jsonstockvehiclewwds_70_tftbcountry_sel ,
+                                             String AV238Jsonstockvehiclewwds_69_tftbcountry ,
+                                             String AV241Jsonstockvehiclewwds_72_tfccsgrupoid_sel ,
+                                             String AV240Jsonstockvehiclewwds_71_tfccsgrupoid ,
+                                             long AV242Jsonstockvehiclewwds_73_tfsvvehisucursalid ,
+                                             long AV243Jsonstockvehiclewwds_74_tfsvvehisucursalid_to ,
+                                             String AV245Jsonstockvehiclewwds_76_tfsvvehisucursal_sel ,
+                                             String AV244Jsonstockvehiclewwds_75_tfsvvehisucursal ,
+                                             String AV247Jsonstockvehiclewwds_78_tfsvrecordid_sel ,
+                                             String AV246Jsonstockvehiclewwds_77_tfsvrecordid ,
+                                             long AV248Jsonstockvehiclewwds_79_tfsvvehiempresaid ,
+                                             long AV249Jsonstockvehiclewwds_80_tfsvvehiempresaid_to ,
+                                             long AV250Jsonstockvehiclewwds_81_tfsvvehicondicionid ,
+                                             long AV251Jsonstockvehiclewwds_82_tfsvvehicondicionid_to ,
+                                             String AV253Jsonstockvehiclewwds_84_tfsvvehinumero_vin_sel ,
+                                             String AV252Jsonstockvehiclewwds_83_tfsvvehinumero_vin ,
+                                             String AV255Jsonstockvehiclewwds_86_tfsvvehicodigo_interno_sel ,
+                                             String AV254Jsonstockvehiclewwds_85_tfsvvehicodigo_interno ,
+                                             short AV256Jsonstockvehiclewwds_87_tfsvvehhomologado ,
+                                             short AV257Jsonstockvehiclewwds_88_tfsvvehhomologado_to ,
+                                             String AV259Jsonstockvehiclewwds_90_tfsvvehidocumento_compra_sel ,
+                                             String AV258Jsonstockvehiclewwds_89_tfsvvehidocumento_compra ,
+                                             DateTime AV260Jsonstockvehiclewwds_91_tfsvvehifecha_documento ,
+                                             DateTime AV261Jsonstockvehiclewwds_92_tfsvvehifecha_documento_to ,
+                                             DateTime AV262Jsonstockvehiclewwds_93_tfsvvehifecha_ingreso ,
+                                             DateTime AV263Jsonstockvehiclewwds_94_tfsvvehifecha_ingreso_to ,
+                                             DateTime AV264Jsonstockvehiclewwds_95_tfsvvehifechaproceso ,
+                                             DateTime AV265Jsonstockvehiclewwds_96_tfsvvehifechaproceso_to ,
+                                             DateTime AV266Jsonstockvehiclewwds_97_tfsvvehcargafecha ,
+                                             DateTime AV267Jsonstockvehiclewwds_98_tfsvvehcargafecha_to ,
+                                             String AV269Jsonstockvehiclewwds_100_tfsvvehcargahora_sel ,
+                                             String AV268Jsonstockvehiclewwds_99_tfsvvehcargahora ,
+                                             short AV29OrderedBy ,
+                                             bool AV30OrderedDsc ,
+                                             Object[] dynConstraints )
+      {
+         String scmdbuf ;
+         Object[] GXv_Object2 = new Object[2] ;
+         sWhereString = "";
+         GXv_int1 = new short[176];
+         scmdbuf = "SELECT SVvehCargaHora, SVVehCargaFecha, SVvehiFechaProceso, SVvehiFecha_Ingreso, SVvehiFecha_Documento, SVvehiDocumento_Compra, SvvehHomologado, SVvehiCodigo_Interno, SVvehiNumero_VIN, SVvehiCondicionId, SVvehiEmpresaId, SVRecordId, SVvehiSucursal, SVvehiSucursalId, CCSGrupoID, tbCountry, SVvehiEmpresa, SVvehiSucursalComuna, SVvehiCondicion, SVvehiNuevo_Usado, SVvehiNumero_Motor, SVvehiPlaca_Patente, SVvehiColor, SVvehiMarca, SVvehiModelo, SVvehiVersion, SVvehiAgno, SVvehiCosto_Compra, SVvehiEstado, SVvehiNumero_Documento, SVvehiGastos, SVvehiNumero_Serie FROM JsonStockVehicle";
+         // The three dynamic filter slots: their values start at dynConstraints 2, 25 and 48, and
+         // they are values 1-48, 49-96 and 97-144 of execute(). Slot 1 is always enabled.
+         AddDynamicFilter( true, AV170Jsonstockvehiclewwds_1_dynamicfiltersselector1, AV171Jsonstockvehiclewwds_2_dynamicfiltersoperator1, dynConstraints, 2, 0);
+         AddDynamicFilter( AV192Jsonstockvehiclewwds_23_dynamicfiltersenabled2, AV193Jsonstockvehiclewwds_24_dynamicfiltersselector2, AV194Jsonstockvehiclewwds_25_dynamicfiltersoperator2, dynConstraints, 25, 48);
+         AddDynamicFilter( AV215Jsonstockvehiclewwds_46_dynamicfiltersenabled3, AV216Jsonstockvehiclewwds_47_dynamicfiltersselector3, AV217Jsonstockvehiclewwds_48_dynamicfiltersoperator3, dynConstraints, 48, 96);
+         // The column filters, values 145-176 of execute(), one pair per column.
+         AddSelOrLikeFilter( "tbCountry", AV239Jsonstockvehiclewwds_70_tftbcountry_sel, AV238Jsonstockvehiclewwds_69_tftbcountry, 144);
+         AddSelOrLikeFilter( "CCSGrupoID", AV241Jsonstockvehiclewwds_72_tfccsgrupoid_sel, AV240Jsonstockvehiclewwds_71_tfccsgrupoid, 146);
+         AddRangeFilter( "SVvehiSucursalId", ( AV242Jsonstockvehiclewwds_73_tfsvvehisucursalid != 0 ), ( AV243Jsonstockvehiclewwds_74_tfsvvehisucursalid_to != 0 ), 148);
+         AddSelOrLikeFilter( "SVvehiSucursal", AV245Jsonstockvehiclewwds_76_tfsvvehisucursal_sel, AV244Jsonstockvehiclewwds_75_tfsvvehisucursal, 150);
+         AddSelOrLikeFilter( "SVRecordId", AV247Jsonstockvehiclewwds_78_tfsvrecordid_sel, AV246Jsonstockvehiclewwds_77_tfsvrecordid, 152);
+         AddRangeFilter( "SVvehiEmpresaId", ( AV248Jsonstockvehiclewwds_79_tfsvvehiempresaid != 0 ), ( AV249Jsonstockvehiclewwds_80_tfsvvehiempresaid_to != 0 ), 154);
+         AddRangeFilter( "SVvehiCondicionId", ( AV250Jsonstockvehiclewwds_81_tfsvvehicondicionid != 0 ), ( AV251Jsonstockvehiclewwds_82_tfsvvehicondicionid_to != 0 ), 156);
+         AddSelOrLikeFilter( "SVvehiNumero_VIN", AV253Jsonstockvehiclewwds_84_tfsvvehinumero_vin_sel, AV252Jsonstockvehiclewwds_83_tfsvvehinumero_vin, 158);
+         AddSelOrLikeFilter( "SVvehiCodigo_Interno", AV255Jsonstockvehiclewwds_86_tfsvvehicodigo_interno_sel, AV254Jsonstockvehiclewwds_85_tfsvvehicodigo_interno, 160);
+         AddRangeFilter( "SvvehHomologado", ( AV256Jsonstockvehiclewwds_87_tfsvvehhomologado != 0 ), ( AV257Jsonstockvehiclewwds_88_tfsvvehhomologado_to != 0 ), 162);
+         AddSelOrLikeFilter( "SVvehiDocumento_Compra", AV259Jsonstockvehiclewwds_90_tfsvvehidocumento_compra_sel, AV258Jsonstockvehiclewwds_89_tfsvvehidocumento_compra, 164);
+         AddRangeFilter( "SVvehiFecha_Documento", ( AV260Jsonstockvehiclewwds_91_tfsvvehifecha_documento != DateTime.MinValue ), ( AV261Jsonstockvehiclewwds_92_tfsvvehifecha_documento_to != DateTime.MinValue ), 166);
+         AddRangeFilter( "SVvehiFecha_Ingreso", ( AV262Jsonstockvehiclewwds_93_tfsvvehifecha_ingreso != DateTime.MinValue ), ( AV263Jsonstockvehiclewwds_94_tfsvvehifecha_ingreso_to != DateTime.MinValue ), 168);
+         AddRangeFilter( "SVvehiFechaProceso", ( AV264Jsonstockvehiclewwds_95_tfsvvehifechaproceso != DateTime.MinValue ), ( AV265Jsonstockvehiclewwds_96_tfsvvehifechaproceso_to != DateTime.MinValue ), 170);
+         AddRangeFilter( "SVVehCargaFecha", ( AV266Jsonstockvehiclewwds_97_tfsvvehcargafecha != DateTime.MinValue ), ( AV267Jsonstockvehiclewwds_98_tfsvvehcargafecha_to != DateTime.MinValue ), 172);
+         AddSelOrLikeFilter( "SVvehCargaHora", AV269Jsonstockvehiclewwds_100_tfsvvehcargahora_sel, AV268Jsonstockvehiclewwds_99_tfsvvehcargahora, 174);
+         if ( ! String.IsNullOrEmpty(sWhereString) )
+         {
+            scmdbuf = scmdbuf + " WHERE " + sWhereString;
+         }
+         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= 16 ) )
+         {
+            scmdbuf = scmdbuf + " ORDER BY " + OrderColumns[AV29OrderedBy-1] + ( AV30OrderedDsc ? " DESC" : "");
+         }
+         else
+         {
+            scmdbuf = scmdbuf + " ORDER BY tbCountry, CCSGrupoID, SVvehiSucursalId, SVRecordId";
+         }
+         GXv_Object2[0] = scmdbuf;
+         GXv_Object2[1] = GXv_int1;
+         return GXv_Object2 ;
+      }
+
+      /// <summary>
+      /// Conditions of one dynamic filter slot. dynConstraints[first] to dynConstraints[first+19]
+      /// are the slot's values in dynParam order (tbCountry ... SVvehCargaHora), and idx is the
+      /// 0-based position of the slot's first value in execute() (0, 48 or 96). Only the attribute
+      /// named by the selector of an enabled slot can get a condition.
+      /// </summary>
+      private void AddDynamicFilter( bool enabled ,
+                                     String selector ,
+                                     short op ,
+                                     Object[] dynConstraints ,
+                                     int first ,
+                                     int idx )
+      {
+         bool Is( String name ) { return enabled && ( StringUtil.StrCmp(selector, name) == 0 ); }
+         AddTextFilter( Is( "TBCOUNTRY"), op, (String)dynConstraints[first], "tbCountry", idx);
+         AddTextFilter( Is( "CCSGRUPOID"), op, (String)dynConstraints[first+1], "CCSGrupoID", idx+2);
+         AddNumberFilter( Is( "SVVEHISUCURSALID"), op, (long)dynConstraints[first+2], "SVvehiSucursalId", idx+4);
+         AddTextFilter( Is( "SVVEHISUCURSAL"), op, (String)dynConstraints[first+3], "SVvehiSucursal", idx+7);
+         AddTextFilter( Is( "SVRECORDID"), op, (String)dynConstraints[first+4], "SVRecordId", idx+9);
+         AddNumberFilter( Is( "SVVEHIEMPRESAID"), op, (long)dynConstraints[first+5], "SVvehiEmpresaId", idx+11);
+         AddNumberFilter( Is( "SVVEHICONDICIONID"), op, (long)dynConstraints[first+6], "SVvehiCondicionId", idx+14);
+         AddTextFilter( Is( "SVVEHINUMERO_VIN"), op, (String)dynConstraints[first+7], "SVvehiNumero_VIN", idx+17);
+         AddTextFilter( Is( "SVVEHICODIGO_INTERNO"), op, (String)dynConstraints[first+8], "SVvehiCodigo_Interno", idx+19);
+         AddNumberFilter( Is( "SVVEHHOMOLOGADO"), op, (short)dynConstraints[first+9], "SvvehHomologado", idx+21);
+         AddTextFilter( Is( "SVVEHIDOCUMENTO_COMPRA"), op, (String)dynConstraints[first+10], "SVvehiDocumento_Compra", idx+24);
+         AddDateFilter( Is( "SVVEHIFECHA_DOCUMENTO"), op, (DateTime)dynConstraints[first+11], (DateTime)dynConstraints[first+12], "SVvehiFecha_Documento", idx+26);
+         AddDateFilter( Is( "SVVEHIFECHA_INGRESO"), op, (DateTime)dynConstraints[first+13], (DateTime)dynConstraints[first+14], "SVvehiFecha_Ingreso", idx+31);
+         AddDateFilter( Is( "SVVEHIFECHAPROCESO"), op, (DateTime)dynConstraints[first+15], (DateTime)dynConstraints[first+16], "SVvehiFechaProceso", idx+36);
+         AddDateFilter( Is( "SVVEHCARGAFECHA"), op, (DateTime)dynConstraints[first+17], (DateTime)dynConstraints[first+18], "SVVehCargaFecha", idx+41);
+         AddTextFilter( Is( "SVVEHCARGAHORA"), op, (String)dynConstraints[first+19], "SVvehCargaHora", idx+46);
+      }
+
+      /// <summary>
+      /// Text attribute of a slot, values idx (operator 0, begins with) and idx+1 (operator 1,
+      /// contains). The pattern value already ends with "%".
+      /// </summary>
+      private void AddTextFilter( bool selected ,
+                                  short op ,
+                                  String value ,
+                                  String column ,
+                                  int idx )
+      {
+         bool hasValue = selected && ! String.IsNullOrEmpty(StringUtil.RTrim( value));
+         AddCondition( hasValue && ( op == 0 ), column + " like", idx);
+         AddCondition( hasValue && ( op == 1 ), column + " like '%' ||", idx+1);
+      }
+
+      /// <summary>
+      /// Number attribute of a slot, values idx to idx+2 (operators 0 to 2).
+      /// </summary>
+      private void AddNumberFilter( bool selected ,
+                                    short op ,
+                                    long value ,
+                                    String column ,
+                                    int idx )
+      {
+         AddComparison( selected && ( value != 0 ), op, column, idx);
+      }
+
+      /// <summary>
+      /// Date attribute of a slot, values idx to idx+2 (operators 0 to 2) and, for operator 3,
+      /// the range idx+3 (from the value) and idx+4 (to the value-to).
+      /// </summary>
+      private void AddDateFilter( bool selected ,
+                                  short op ,
+                                  DateTime value ,
+                                  DateTime valueTo ,
+                                  String column ,
+                                  int idx )
+      {
+         AddComparison( selected && ( value != DateTime.MinValue ), op, column, idx);
+         AddRangeFilter( column, selected && ( op == 3 ) && ( value != DateTime.MinValue ), selected && ( op == 3 ) && ( valueTo != DateTime.MinValue ), idx+3);
+      }
+
+      /// <summary>
+      /// Values idx, idx+1 and idx+2 serve operators 0 (less than), 1 (equal) and 2 (greater than).
+      /// </summary>
+      private void AddComparison( bool hasValue ,
+                                  short op ,
+                                  String column ,
+                                  int idx )
+      {
+         AddCondition( hasValue && ( op == 0 ), column + " <", idx);
+         AddCondition( hasValue && ( op == 1 ), column + " =", idx+1);
+         AddCondition( hasValue && ( op == 2 ), column + " >", idx+2);
+      }
+
+      /// <summary>
+      /// Text column filter: value idx is the pattern, idx+1 the selected value. A selected
+      /// value wins over the pattern.
+      /// </summary>
+      private void AddSelOrLikeFilter( String column ,
+                                       String selValue ,
+                                       String value ,
+                                       int idx )
+      {
+         bool hasSel = ! String.IsNullOrEmpty(StringUtil.RTrim( selValue));
+         AddCondition( ! hasSel && ! String.IsNullOrEmpty(StringUtil.RTrim( value)), column + " like", idx);
+         AddCondition( hasSel, column + " =", idx+1);
+      }
+
+      /// <summary>
+      /// Range: value idx is the lower bound, idx+1 the upper bound, both inclusive.
+      /// </summary>
+      private void AddRangeFilter( String column ,
+                                   bool hasFrom ,
+                                   bool hasTo ,
+                                   int idx )
+      {
+         AddCondition( hasFrom, column + " >=", idx);
+         AddCondition( hasTo, column + " <=", idx+1);
+      }
+
+      /// <summary>
+      /// Adds "(condition :name)" for execute() value idx when it applies; otherwise marks the
+      /// value omitted.
+      /// </summary>
+      private void AddCondition( bool applies ,
+                                 String condition ,
+                                 int idx )
+      {
+         if ( applies )
+         {
+            sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? "" : " and ") + "(" + condition + " :" + prmP00A82[idx].Name + ")";
+         }
+         else
+         {
+            GXv_int1[idx] = 1;
+         }
+      }
+
+      public override Object[] getDynamicStatement( int cursor ,
+                                                    IGxContext context ,
+                                                    Object[] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     return conditional_P00A82(context, (String)dynConstraints[0] , (short)dynConstraints[1] , (bool)dynConstraints[22] , (String)dynConstraints[23] , (short)dynConstraints[24] , (bool)dynConstraints[45] , (String)dynConstraints[46] , (short)dynConstraints[47] , (String)dynConstraints[68] , (String)dynConstraints[69] , (String)dynConstraints[70] , (String)dynConstraints[71] , (long)dynConstraints[72] , (long)dynConstraints[73] , (String)dynConstraints[74] , (String)dynConstraints[75] , (String)dynConstraints[76] , (String)dynConstraints[77] , (long)dynConstraints[78] , (long)dynConstraints[79] , (long)dynConstraints[80] , (long)dynConstraints[81] , (String)dynConstraints[82] , (String)dynConstraints[83] , (String)dynConstraints[84] , (String)dynConstraints[85] , (short)dynConstraints[86] , (short)dynConstraints[87] , (String)dynConstraints[88] , (String)dynConstraints[89] , (DateTime)dynConstraints[90] , (DateTime)dynConstraints[91] , (DateTime)dynConstraints[92] , (DateTime)dynConstraints[93] , (DateTime)dynConstraints[94] , (DateTime)dynConstraints[95] , (DateTime)dynConstraints[96] , (DateTime)dynConstraints[97] , (String)dynConstraints[98] , (String)dynConstraints[99] , (short)dynConstraints[116] , (bool)dynConstraints[117] , dynConstraints );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+             new ForEachCursor("P00A82", "scmdbuf", prmP00A82)
+         };
+      }
+
+      public override void getResults( int cursor ,
+                                       IFieldGetter rslt ,
+                                       Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((String[]) buf[0])[0] = rslt.getString(1, 8);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDate(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((DateTime[]) buf[6])[0] = rslt.getGXDate(4);
+                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
+                  ((DateTime[]) buf[8])[0] = rslt.getGXDate(5);
+                  ((bool[]) buf[9])[0] = rslt.wasNull(5);
+                  ((String[]) buf[10])[0] = rslt.getVarchar(6);
+                  ((bool[]) buf[11])[0] = rslt.wasNull(6);
+                  ((short[]) buf[12])[0] = rslt.getShort(7);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(7);
+                  ((String[]) buf[14])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[15])[0] = rslt.wasNull(8);
+                  ((String[]) buf[16])[0] = rslt.getVarchar(9);
+                  ((bool[]) buf[17])[0] = rslt.wasNull(9);
+                  ((long[]) buf[18])[0] = rslt.getLong(10);
+                  ((bool[]) buf[19])[0] = rslt.wasNull(10);
+                  ((long[]) buf[20])[0] = rslt.getLong(11);
+                  ((bool[]) buf[21])[0] = rslt.wasNull(11);
+                  ((String[]) buf[22])[0] = rslt.getString(12, 30);
+                  ((String[]) buf[23])[0] = rslt.getVarchar(13);
+                  ((bool[]) buf[24])[0] = rslt.wasNull(13);
+                  ((long[]) buf[25])[0] = rslt.getLong(14);
+                  ((String[]) buf[26])[0] = rslt.getString(15, 20);
+                  ((String[]) buf[27])[0] = rslt.getString(16, 3);
+                  ((String[]) buf[28])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[29])[0] = rslt.wasNull(17);
+                  ((String[]) buf[30])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[31])[0] = rslt.wasNull(18);
+                  ((String[]) buf[32])[0] = rslt.getVarchar(19);
+                  ((bool[]) buf[33])[0] = rslt.wasNull(19);
+                  ((bool[]) buf[34])[0] = rslt.getBool(20);
+                  ((bool[]) buf[35])[0] = rslt.wasNull(20);
+                  ((String[]) buf[36])[0] = rslt.getVarchar(21);
+                  ((bool[]) buf[37])[0] = rslt.wasNull(21);
+                  ((String[]) buf[38])[0] = rslt.getVarchar(22);
+                  ((bool[]) buf[39])[0] = rslt.wasNull(22);
+                  ((String[]) buf[40])[0] = rslt.getVarchar(23);
+                  ((bool[]) buf[41])[0] = rslt.wasNull(23);
+                  ((String[]) buf[42])[0] = rslt.getVarchar(24);
+                  ((bool[]) buf[43])[0] = rslt.wasNull(24);
+                  ((String[]) buf[44])[0] = rslt.getVarchar(25);
+                  ((bool[]) buf[45])[0] = rslt.wasNull(25);
+                  ((String[]) buf[46])[0] = rslt.getVarchar(26);
+                  ((bool[]) buf[47])[0] = rslt.wasNull(26);
+                  ((short[]) buf[48])[0] = rslt.getShort(27);
+                  ((bool[]) buf[49])[0] = rslt.wasNull(27);
+                  ((long[]) buf[50])[0] = rslt.getLong(28);
+                  ((bool[]) buf[51])[0] = rslt.wasNull(28);
+                  ((String[]) buf[52])[0] = rslt.getVarchar(29);
+                  ((bool[]) buf[53])[0] = rslt.wasNull(29);
+                  ((long[]) buf[54])[0] = rslt.getLong(30);
+                  ((bool[]) buf[55])[0] = rslt.wasNull(30);
+                  ((long[]) buf[56])[0] = rslt.getLong(31);
+                  ((bool[]) buf[57])[0] = rslt.wasNull(31);
+                  ((String[]) buf[58])[0] = rslt.getVarchar(32);
+                  ((bool[]) buf[59])[0] = rslt.wasNull(32);
+                  return;
+         }
+      }
+
+   }
+
 }
