@@ -41,8 +41,8 @@ namespace JsonStockVehicle.Tests
          MakeWebFolder( repo, WebFolder, "jsonstockvehicleww_Execute" );
          MakeWebFolder( repo, DeniedFolder, "" );
          int fastcgiPort = FreePort( );
-         fastcgi = Process.Start( new ProcessStartInfo( "fastcgi-mono-server4", $"/applications=/:{WebFolder},/denied:{DeniedFolder} /socket=tcp:127.0.0.1:{fastcgiPort}" ) { UseShellExecute = false, RedirectStandardOutput = true } );
          Directory.CreateDirectory( Path.Combine( root, "tmp" ) );
+         fastcgi = Process.Start( "sh", $"-c 'exec fastcgi-mono-server4 /applications=/:{WebFolder},/denied:{DeniedFolder} /socket=tcp:127.0.0.1:{fastcgiPort} >{root}/fastcgi.log 2>&1'" );
          File.WriteAllText( Path.Combine( root, "nginx.conf" ), File.ReadAllText( Path.Combine( repo, "nginx.conf" ) )
             .Replace( "127.0.0.1:8080", "127.0.0.1:" + port ).Replace( "127.0.0.1:9000", "127.0.0.1:" + fastcgiPort ).Replace( "root ../web;", "root web;" ) );
          Process.Start( "nginx", $"-c {root}/nginx.conf -p {root}/" ).WaitForExit( );
