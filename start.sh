@@ -1,14 +1,13 @@
 #!/usr/bin/env bash
-# Builds if needed, prepares the database, and serves the page through nginx + fastcgi-mono-server4.
+# Builds what changed, prepares the database, and serves the page through nginx + fastcgi-mono-server4.
 set -euo pipefail
 cd "$(dirname "$0")"
 ROOT="$PWD"
 RUN="$ROOT/run"
 mkdir -p "$RUN/tmp"
 
-if [ ! -f web/bin/jsonstockvehiclewwexportcsv.dll ]; then
-   dotnet build src/jsonstockvehiclewwexportcsv.csproj -c Release
-fi
+# Incremental: builds only what changed since the last build.
+dotnet build src/jsonstockvehiclewwexportcsv.csproj -nologo -v q
 bash db/setup.sh jsonstock
 
 # Stop what an earlier run of this project left running.

@@ -110,7 +110,7 @@ namespace GeneXus.Application
          IGxDataStore dataStore;
          if ( ! dataStores.TryGetValue( name, out dataStore ) )
          {
-            dataStore = new GxDataStore( name, ConfigCache.ConnectionString( name ) );
+            dataStore = new GxDataStore( ConfigCache.ConnectionString( name ) );
             dataStores[name] = dataStore;
          }
          return dataStore;

@@ -12,9 +12,7 @@ namespace GeneXus.Data
    {
       Char,
       VarChar,
-      LongVarChar,
       Int16,
-      Int32,
       Int64,
       Date,
       Boolean
@@ -39,7 +37,6 @@ namespace GeneXus.Data.NTier
 {
    public interface IGxDataStore
    {
-      string Name { get; }
       NpgsqlConnection Connection { get; }
       void Close( );
    }
@@ -49,13 +46,10 @@ namespace GeneXus.Data.NTier
       private string connectionString ;
       private NpgsqlConnection connection ;
 
-      public GxDataStore( string name, string connectionString )
+      public GxDataStore( string connectionString )
       {
-         Name = name;
          this.connectionString = connectionString;
       }
-
-      public string Name { get; private set; }
 
       /// <summary>
       /// The open connection, opened on first use.
@@ -99,30 +93,27 @@ namespace GeneXus.Data.NTier
 
    public class ParDef
    {
+      /// <summary>
+      /// A value of a statement: its placeholder name and its type. Length and decimals are the attribute's.
+      /// </summary>
       public ParDef( string name, GXType type, int length, int decimals )
       {
          Name = name;
          Type = type;
-         Length = length;
-         Decimals = decimals;
       }
 
       public string Name { get; private set; }
       public GXType Type { get; private set; }
-      public int Length { get; private set; }
-      public int Decimals { get; private set; }
    }
 
    public abstract class Cursor
    {
       protected Cursor( string name, string stmt, ParDef[] parms )
       {
-         Name = name;
          Stmt = stmt;
          Parms = parms;
       }
 
-      public string Name { get; private set; }
       public string Stmt { get; private set; }
       public ParDef[] Parms { get; private set; }
    }
@@ -267,8 +258,6 @@ namespace GeneXus.Data.NTier
          {
             case GXType.Int16 :
                return NpgsqlDbType.Smallint;
-            case GXType.Int32 :
-               return NpgsqlDbType.Integer;
             case GXType.Int64 :
                return NpgsqlDbType.Bigint;
             case GXType.Date :

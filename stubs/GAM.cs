@@ -1,7 +1,6 @@
 // Stand-in for the sign-in service (GAM), which can't be had here: own code written from the program's
 // calls. The signed-in user is the one the setting GAMUserId names, and that user holds exactly the
 // permissions the setting GAMPermissions lists (names separated by commas, blanks around them ignored).
-using System;
 using GeneXus.Application;
 using GeneXus.Cache;
 
@@ -28,7 +27,7 @@ namespace GeneXus.Programs.genexussecurity
       {
          foreach ( string permission in ConfigCache.Get( "GAMPermissions").Split( ',') )
          {
-            if ( permission.Trim( ).Length > 0 && String.Equals( permission.Trim( ), name, StringComparison.Ordinal) )
+            if ( name.Length > 0 && permission.Trim( ) == name )
             {
                return true;
             }
