@@ -1011,8 +1011,11 @@ namespace GeneXus.Programs {
             n42SVvehiGastos = P00A82_n42SVvehiGastos[0];
             A44SVvehiNumero_Serie = P00A82_A44SVvehiNumero_Serie[0];
             n44SVvehiNumero_Serie = P00A82_n44SVvehiNumero_Serie[0];
-            // The line is reset for each row, so no text carries over from the previous vehicle.
+            // The line and its visible column count are reset for each row, so nothing carries over
+            // from the previous vehicle. Each visible column after the first gets a leading ";", so
+            // every row has one field per visible column, as the header does.
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             /* Execute user subroutine: 'CREATE TEXT LINE' */
             S172 ();
             if ( returnInSub )
@@ -1032,7 +1035,7 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV270GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  if ( !String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }

@@ -103,10 +103,11 @@ namespace JsonStockVehicle.Tests
          Db.Saved( "JsonStockVehicleWWGridState", Xml.GridState( Xml.Filter( "TFSVRECORDID_SEL", "R1" ) ) );
          Db.Saved( "JsonStockVehicleWWColumnsSelector", Xml.Columns( Xml.Column( "SVRecordId", false, 5 ) ) );
          CookieContainer jar = new CookieContainer( );
-         host.SetSession( jar, Xml.GridState( Xml.Filter( "TFSVRECORDID_SEL", "R2" ) ), Xml.Columns( Xml.Column( "SVRecordId", true, 1 ), Xml.Column( "tbCountry", true, 2 ) ) );
+         host.SetSession( jar, Xml.GridState( Xml.Filter( "TFSVRECORDID_SEL", "R2" ) ), Xml.Columns( Xml.Column( "SVvehiSucursal", true, 1 ), Xml.Column( "SVRecordId", true, 2 ), Xml.Column( "tbCountry", true, 3 ) ) );
          Response response = host.Get( Page, jar );
-         Assert.StartsWith( "SVRecordId;tbCountry;Empresa;Sucursal Comuna;", response.Lines[0] );
+         Assert.StartsWith( "SVvehiSucursal;SVRecordId;tbCountry;Empresa;Sucursal Comuna;", response.Lines[0] );
          Assert.Equal( new[] { "R2" }, response.Column( "SVRecordId" ) );
+         Assert.Equal( response.Lines[0].Split( ';' ).Length, response.Lines[1].Split( ';' ).Length );
       }
 
       [Fact]

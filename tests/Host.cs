@@ -46,7 +46,7 @@ namespace JsonStockVehicle.Tests
          File.WriteAllText( Path.Combine( root, "nginx.conf" ), File.ReadAllText( Path.Combine( repo, "nginx.conf" ) )
             .Replace( "127.0.0.1:8080", "127.0.0.1:" + port ).Replace( "127.0.0.1:9000", "127.0.0.1:" + fastcgiPort ).Replace( "root ../web;", "root web;" ) );
          Process.Start( "nginx", $"-c {root}/nginx.conf -p {root}/" ).WaitForExit( );
-         for ( int i = 0; i < 120 && Get( "/session.aspx", new CookieContainer( ) ).Status != 200; i++ )
+         for ( int i = 0; i < 120 && Get( "/sessionpage.aspx", new CookieContainer( ) ).Status != 200; i++ )
          {
             Thread.Sleep( 500 );
          }
