@@ -2500,7 +2500,7 @@ namespace GeneXus.Programs {
          String scmdbuf ;
          Object[] GXv_Object2 = new Object[2] ;
          sWhereString = "";
-         GXv_int1 = new short[176];
+         GXv_int1 = new short[prmP00A82.Length];
          scmdbuf = "SELECT SVvehCargaHora, SVVehCargaFecha, SVvehiFechaProceso, SVvehiFecha_Ingreso, SVvehiFecha_Documento, SVvehiDocumento_Compra, SvvehHomologado, SVvehiCodigo_Interno, SVvehiNumero_VIN, SVvehiCondicionId, SVvehiEmpresaId, SVRecordId, SVvehiSucursal, SVvehiSucursalId, CCSGrupoID, tbCountry, SVvehiEmpresa, SVvehiSucursalComuna, SVvehiCondicion, SVvehiNuevo_Usado, SVvehiNumero_Motor, SVvehiPlaca_Patente, SVvehiColor, SVvehiMarca, SVvehiModelo, SVvehiVersion, SVvehiAgno, SVvehiCosto_Compra, SVvehiEstado, SVvehiNumero_Documento, SVvehiGastos, SVvehiNumero_Serie FROM JsonStockVehicle";
          // The three dynamic filter slots: their values start at dynConstraints 2, 25 and 48, and
          // they are values 1-48, 49-96 and 97-144 of execute(). Slot 1 is always enabled.
@@ -2528,7 +2528,7 @@ namespace GeneXus.Programs {
          {
             scmdbuf = scmdbuf + " WHERE " + sWhereString;
          }
-         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= 16 ) )
+         if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= OrderColumns.Length ) )
          {
             scmdbuf = scmdbuf + " ORDER BY " + OrderColumns[AV29OrderedBy-1] + ( AV30OrderedDsc ? " DESC" : "");
          }
