@@ -53,10 +53,10 @@ namespace GeneXus.Encryption
             byte[] data = Convert.FromBase64String( value ?? "");
             using ( Aes aes = NewAes( key ) )
             {
-               byte[] iv = new byte[16];
-               Array.Copy( data, iv, 16);
+               byte[] iv = new byte[aes.IV.Length];
+               Array.Copy( data, iv, iv.Length);
                aes.IV = iv;
-               byte[] plain = aes.CreateDecryptor( ).TransformFinalBlock( data, 16, data.Length - 16);
+               byte[] plain = aes.CreateDecryptor( ).TransformFinalBlock( data, iv.Length, data.Length - iv.Length);
                return Encoding.UTF8.GetString( plain);
             }
          }
